@@ -42,10 +42,13 @@ namespace ConsoleApp4.Tests
             Assert.Contains("Your answer is " + answer + "\r\n", output);
         }
 
-        [Fact]
-        public void UnknownOperatorIsInvalidAndPromptsAgain()
+        [Theory]
+        [InlineData("power\n")]
+        [InlineData("multiply\nabc\n")]
+        [InlineData("divide\n8\n\n")]
+        public void InvalidInputIsInvalidAndPromptsAgain(string keys)
         {
-            string output = Run("power\nxquit\nx");
+            string output = Run(keys + "xquit\nx");
 
             int invalid = output.IndexOf("Invalid Response");
             Assert.True(invalid >= 0, output);

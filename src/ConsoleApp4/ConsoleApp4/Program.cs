@@ -16,66 +16,74 @@ namespace ConsoleApp4
 
                 string userResponse = Console.ReadLine();
 
-                switch (userResponse)
+                try
                 {
-                    case "multiply":
+                    switch (userResponse)
+                    {
+                        case "multiply":
 
-                        double userNumber2;
-                        double userNumber3;
+                            double userNumber2;
+                            double userNumber3;
 
-                        Console.WriteLine("Enter a number to multiply");
-                        userNumber2 = Convert.ToDouble(Console.ReadLine());
-                        Console.WriteLine("Enter a second number to be multiplied");
-                        userNumber3 = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("Enter a number to multiply");
+                            userNumber2 = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("Enter a second number to be multiplied");
+                            userNumber3 = Convert.ToDouble(Console.ReadLine());
 
-                        Console.WriteLine("Your answer is " + (userNumber2 * userNumber3));
-                        Console.ReadKey();
-                        continue;
-                    case "divide":
+                            Console.WriteLine("Your answer is " + (userNumber2 * userNumber3));
+                            Console.ReadKey();
+                            continue;
+                        case "divide":
 
-                        double userNumber5;
-                        double userNumber6;
+                            double userNumber5;
+                            double userNumber6;
 
-                        Console.WriteLine(
-                            "Enter a number to be divided");
-                        userNumber5 = Convert.ToDouble(Console.ReadLine());
-                        userNumber6 = Convert.ToDouble(Console.ReadLine());
-                        Console.WriteLine("Your answer is " + (userNumber5 / userNumber6));
+                            Console.WriteLine(
+                                "Enter a number to be divided");
+                            userNumber5 = Convert.ToDouble(Console.ReadLine());
+                            userNumber6 = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("Your answer is " + (userNumber5 / userNumber6));
 
-                        Console.ReadKey();
-                        continue;
-                    case "add":
+                            Console.ReadKey();
+                            continue;
+                        case "add":
 
-                        double usernum2;
-                        double usernum3;
+                            double usernum2;
+                            double usernum3;
 
-                        Console.WriteLine("Enter a number to be added");
-                        usernum2 = Convert.ToDouble(Console.ReadLine());
-                        usernum3 = Convert.ToDouble(Console.ReadLine());
-                        double userTotal2 = usernum2 + usernum3;
-                        Console.WriteLine("Your answer is " + userTotal2);
-                        Console.ReadKey();
-                        continue;
-                    case "subtract":
+                            Console.WriteLine("Enter a number to be added");
+                            usernum2 = Convert.ToDouble(Console.ReadLine());
+                            usernum3 = Convert.ToDouble(Console.ReadLine());
+                            double userTotal2 = usernum2 + usernum3;
+                            Console.WriteLine("Your answer is " + userTotal2);
+                            Console.ReadKey();
+                            continue;
+                        case "subtract":
 
-                        double userTotal;
-                        double userNum2;
-                        double userNum;
+                            double userTotal;
+                            double userNum2;
+                            double userNum;
 
-                        Console.WriteLine("Enter a number to subtracted");
-                        userNum = Convert.ToDouble(Console.ReadLine());
-                        userNum2 = Convert.ToDouble(Console.ReadLine());
-                        userTotal = userNum - userNum2;
-                        Console.WriteLine("Your answer is " + userTotal);
-                        Console.ReadKey();
-                        continue;
-                    case "quit":
-                        running = false;
-                        break;
-                    default:
-                        Console.WriteLine("Invalid Response");
-                        Console.ReadKey();
-                        continue;
+                            Console.WriteLine("Enter a number to subtracted");
+                            userNum = Convert.ToDouble(Console.ReadLine());
+                            userNum2 = Convert.ToDouble(Console.ReadLine());
+                            userTotal = userNum - userNum2;
+                            Console.WriteLine("Your answer is " + userTotal);
+                            Console.ReadKey();
+                            continue;
+                        case "quit":
+                            running = false;
+                            break;
+                        default:
+                            Console.WriteLine("Invalid Response");
+                            Console.ReadKey();
+                            continue;
+                    }
+                }
+                catch (FormatException)
+                {
+                    Console.WriteLine("Invalid Response");
+                    Console.ReadKey();
                 }
             }
 
