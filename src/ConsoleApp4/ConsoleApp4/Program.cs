@@ -53,21 +53,18 @@ namespace ConsoleApp4
                             Console.WriteLine("Enter a number to be added");
                             usernum2 = Convert.ToDouble(Console.ReadLine());
                             usernum3 = Convert.ToDouble(Console.ReadLine());
-                            double userTotal2 = usernum2 + usernum3;
-                            Console.WriteLine("Your answer is " + userTotal2);
+                            Console.WriteLine("Your answer is " + (usernum2 + usernum3));
                             Console.ReadKey();
                             continue;
                         case "subtract":
 
-                            double userTotal;
                             double userNum2;
                             double userNum;
 
                             Console.WriteLine("Enter a number to subtracted");
                             userNum = Convert.ToDouble(Console.ReadLine());
                             userNum2 = Convert.ToDouble(Console.ReadLine());
-                            userTotal = userNum - userNum2;
-                            Console.WriteLine("Your answer is " + userTotal);
+                            Console.WriteLine("Your answer is " + (userNum - userNum2));
                             Console.ReadKey();
                             continue;
                         case "quit":
