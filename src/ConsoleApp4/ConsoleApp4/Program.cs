@@ -21,50 +21,50 @@ namespace ConsoleApp4
                     {
                         case "multiply":
 
-                            double userNumber2;
-                            double userNumber3;
+                            double firstFactor;
+                            double secondFactor;
 
                             Console.WriteLine("Enter a number to multiply");
-                            userNumber2 = Convert.ToDouble(Console.ReadLine());
+                            firstFactor = Convert.ToDouble(Console.ReadLine());
                             Console.WriteLine("Enter a second number to be multiplied");
-                            userNumber3 = Convert.ToDouble(Console.ReadLine());
+                            secondFactor = Convert.ToDouble(Console.ReadLine());
 
-                            Console.WriteLine("Your answer is " + (userNumber2 * userNumber3));
+                            Console.WriteLine("Your answer is " + (firstFactor * secondFactor));
                             Console.ReadKey();
                             continue;
                         case "divide":
 
-                            double userNumber5;
-                            double userNumber6;
+                            double dividend;
+                            double divisor;
 
                             Console.WriteLine(
                                 "Enter a number to be divided");
-                            userNumber5 = Convert.ToDouble(Console.ReadLine());
-                            userNumber6 = Convert.ToDouble(Console.ReadLine());
-                            Console.WriteLine("Your answer is " + (userNumber5 / userNumber6));
+                            dividend = Convert.ToDouble(Console.ReadLine());
+                            divisor = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("Your answer is " + (dividend / divisor));
 
                             Console.ReadKey();
                             continue;
                         case "add":
 
-                            double usernum2;
-                            double usernum3;
+                            double firstAddend;
+                            double secondAddend;
 
                             Console.WriteLine("Enter a number to be added");
-                            usernum2 = Convert.ToDouble(Console.ReadLine());
-                            usernum3 = Convert.ToDouble(Console.ReadLine());
-                            Console.WriteLine("Your answer is " + (usernum2 + usernum3));
+                            firstAddend = Convert.ToDouble(Console.ReadLine());
+                            secondAddend = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("Your answer is " + (firstAddend + secondAddend));
                             Console.ReadKey();
                             continue;
                         case "subtract":
 
-                            double userNum2;
-                            double userNum;
+                            double subtrahend;
+                            double minuend;
 
                             Console.WriteLine("Enter a number to subtracted");
-                            userNum = Convert.ToDouble(Console.ReadLine());
-                            userNum2 = Convert.ToDouble(Console.ReadLine());
-                            Console.WriteLine("Your answer is " + (userNum - userNum2));
+                            minuend = Convert.ToDouble(Console.ReadLine());
+                            subtrahend = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("Your answer is " + (minuend - subtrahend));
                             Console.ReadKey();
                             continue;
                         case "quit":
