@@ -35,9 +35,9 @@ namespace ConsoleApp4.Tests
         [InlineData("subtract", "7", "3", "4")]
         [InlineData("multiply", "4", "5", "20")]
         [InlineData("divide", "8", "2", "4")]
-        public void OperatorPrintsAnswer(string opperator, string first, string second, string answer)
+        public void OperatorPrintsAnswer(string operation, string first, string second, string answer)
         {
-            string output = Run(opperator + "\n" + first + "\n" + second + "\nxquit\nx");
+            string output = Run(operation + "\n" + first + "\n" + second + "\nxquit\nx");
 
             Assert.Contains("Your answer is " + answer + "\r\n", output);
         }
